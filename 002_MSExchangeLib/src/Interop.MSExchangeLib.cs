@@ -330,6 +330,13 @@ namespace MSExchangeLib
         }
     }
     
+    [ComImport()]
+    [Guid("0D2E8C70-528A-4C40-91C5-B2EFF689E650")]
+    [CoClass(typeof(AudioNotesClass))]
+    public interface AudioNotes : IAudioNotes, _IAudioNotesEvents_Event
+    {
+    }
+    
     /// <summary>
     /// The runtime forwards each extern method to the COM object. The DispId on each method must
     /// match the one on IAudioNotes.
@@ -342,6 +349,26 @@ namespace MSExchangeLib
     public class AudioNotesClass : IAudioNotes, AudioNotes, _IAudioNotesEvents_Event
     {
         
+        [DispId(1)]
+        public virtual extern string AudioNotes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(-514)]
+        public virtual extern bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
         /// <summary>
         /// DispId 3 has to match IAudioNotes.SetFocusOnNotes. Renumbering one without the other
         /// sends calls to a different member.
@@ -349,6 +376,15 @@ namespace MSExchangeLib
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetFocusOnNotes();
+        
+        public virtual extern event _IAudioNotesEvents_OnChangeEventHandler OnChange;
+    }
+    
+    [ComImport()]
+    [Guid("1AAAD041-B805-41A9-B85E-80BF831ECA26")]
+    [CoClass(typeof(AuthDlgClass))]
+    public interface AuthDlg : IAuthDlg
+    {
     }
     
     [ComImport()]
@@ -375,6 +411,13 @@ namespace MSExchangeLib
         EditNotesButtonId = 2,
     }
     
+    [ComImport()]
+    [Guid("C3691D6C-A96D-48BE-8A62-192A3D34BAF0")]
+    [CoClass(typeof(ButtonBarClass))]
+    public interface ButtonBar : IButtonBar, _IButtonBarEvents_Event
+    {
+    }
+    
     /// <summary>
     /// The ComSourceInterfaces string is a null-separated list of interface names, and the double
     /// null ends it.
@@ -397,6 +440,15 @@ namespace MSExchangeLib
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetButtonDisabled([In()] [ComAliasName("MSExchangeLib.BUTTON_ID")] BUTTON_ID ButtonId, [In()] bool bDisabled);
+        
+        public virtual extern event _IButtonBarEvents_OnClickEventHandler OnClick;
+    }
+    
+    [ComImport()]
+    [Guid("A6823AD1-689E-4864-B426-95928140CE24")]
+    [CoClass(typeof(FormRegionContextClass))]
+    public interface FormRegionContext : IFormRegionContext
+    {
     }
     
     [ComImport()]
@@ -508,6 +560,26 @@ namespace MSExchangeLib
     public interface IAudioNotes
     {
         
+        [DispId(1)]
+        string AudioNotes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(-514)]
+        bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetFocusOnNotes();
@@ -579,6 +651,40 @@ namespace MSExchangeLib
         void SetNotesFocus();
     }
     
+    [ComImport()]
+    [Guid("B920937B-422F-4BE9-B923-9000E4BEBEEC")]
+    [TypeLibType(4288)]
+    public interface IOptionsPropPage
+    {
+        
+        [DispId(-502)]
+        int BackStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(-521)]
+        int MousePointer
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(-525)]
+        int ReadyState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+    }
+    
     /// <summary>
     /// A vtable-bound interface: PlayOnPhone, IsVisible and Close must keep this order.
     /// </summary>
@@ -614,6 +720,13 @@ namespace MSExchangeLib
     }
     
     [ComImport()]
+    [Guid("6EBD41F8-20FA-4520-9DD4-72B92B4E03C6")]
+    [CoClass(typeof(PlayOnPhoneDlgClass))]
+    public interface PlayOnPhoneDlg : IPlayOnPhoneDlg
+    {
+    }
+    
+    [ComImport()]
     [Guid("D50FED35-0A08-4B17-B3E0-A8DD0EDE375D")]
     [TypeLibType(2)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -645,6 +758,15 @@ namespace MSExchangeLib
         void OnChange();
     }
     
+    [ComEventInterface(typeof(_IAudioNotesEvents), typeof(_IAudioNotesEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(16)]
+    public interface _IAudioNotesEvents_Event
+    {
+        
+        event _IAudioNotesEvents_OnChangeEventHandler OnChange;
+    }
+    
     [ComVisible(false)]
     public delegate void _IButtonBarEvents_OnClickEventHandler(int ButtonId);
     
@@ -658,6 +780,15 @@ namespace MSExchangeLib
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnClick(int ButtonId);
+    }
+    
+    [ComEventInterface(typeof(_IButtonBarEvents), typeof(_IButtonBarEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(16)]
+    public interface _IButtonBarEvents_Event
+    {
+        
+        event _IButtonBarEvents_OnClickEventHandler OnClick;
     }
     
     /// <summary>
