@@ -184,6 +184,33 @@ namespace MSExchangeLib
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        ~_IAudioNotesEvents_EventProvider()
+        {
+            lock (this)
+            {
+                // Unadvises every sink still in the list, then cleans up as remove does after the
+                // last handler. A finalizer must not throw, so failures are swallowed.
+                if ((this.m_ConnectionPoint != null))
+                {
+                    try
+                    {
+                        int dwEventSinkHelperCount = this.m_aEventSinkHelpers.Count;
+                        for (int dwEventSinkHelperIndex = 0; (dwEventSinkHelperIndex < dwEventSinkHelperCount); dwEventSinkHelperIndex = (dwEventSinkHelperIndex + 1))
+                        {
+                            _IAudioNotesEvents_SinkHelper pSink = ((_IAudioNotesEvents_SinkHelper)(this.m_aEventSinkHelpers[dwEventSinkHelperIndex]));
+                            this.m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -321,6 +348,33 @@ namespace MSExchangeLib
         public _IButtonBarEvents_EventProvider(object container)
         {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        ~_IButtonBarEvents_EventProvider()
+        {
+            lock (this)
+            {
+                // Unadvises every sink still in the list, then cleans up as remove does after the
+                // last handler. A finalizer must not throw, so failures are swallowed.
+                if ((this.m_ConnectionPoint != null))
+                {
+                    try
+                    {
+                        int dwEventSinkHelperCount = this.m_aEventSinkHelpers.Count;
+                        for (int dwEventSinkHelperIndex = 0; (dwEventSinkHelperIndex < dwEventSinkHelperCount); dwEventSinkHelperIndex = (dwEventSinkHelperIndex + 1))
+                        {
+                            _IButtonBarEvents_SinkHelper pSink = ((_IButtonBarEvents_SinkHelper)(this.m_aEventSinkHelpers[dwEventSinkHelperIndex]));
+                            this.m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
         
         public void Dispose()
