@@ -25,8 +25,7 @@ namespace AxMSExchangeLib
 		{
 			// The component's change event carries no data, so an empty EventArgs is passed on
 			// with the control as sender.
-			EventArgs e = new EventArgs();
-			this.parent.RaiseOnOnChange(this.parent, e);
+			this.parent.RaiseOnOnChange(this.parent, new EventArgs());
 		}
  
     }

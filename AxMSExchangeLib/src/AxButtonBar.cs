@@ -43,7 +43,7 @@ namespace AxMSExchangeLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetButtonLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			this.ocx.SetButtonLabel((MSExchangeLib.BUTTON_ID)buttonId, pButtonLabel);
+			this.ocx.SetButtonLabel(buttonId, pButtonLabel);
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace AxMSExchangeLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetButtonDisabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			this.ocx.SetButtonDisabled((MSExchangeLib.BUTTON_ID)buttonId, bDisabled);
+			this.ocx.SetButtonDisabled(buttonId, bDisabled);
 		}
 
 

@@ -22,10 +22,9 @@ namespace AxMSExchangeLib
    
 		public virtual void OnClick(int  buttonId)
 		{
-			AxMSExchangeLib._IButtonBarEvents_OnClickEvent e = new AxMSExchangeLib._IButtonBarEvents_OnClickEvent(buttonId);
 			// The control itself is passed as sender, so handlers see the AxButtonBar and not this
 			// multicaster.
-			this.parent.RaiseOnOnClick(this.parent, e);
+			this.parent.RaiseOnOnClick(this.parent, new AxMSExchangeLib._IButtonBarEvents_OnClickEvent(buttonId));
 		}
  
     }
