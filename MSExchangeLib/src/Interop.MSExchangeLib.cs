@@ -71,23 +71,7 @@ namespace MSExchangeLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // The connection point is found by this interface id. FindConnectionPoint must get the
             // id of the event interface that the sink implements.
-            System.Guid eventGuid = new System.Guid(new byte[] {
-                        176,
-                        66,
-                        230,
-                        207,
-                        8,
-                        252,
-                        135,
-                        78,
-                        155,
-                        40,
-                        114,
-                        61,
-                        19,
-                        253,
-                        174,
-                        167});
+            System.Guid eventGuid = typeof(_IAudioNotesEvents).GUID;
             // If this lookup throws, m_ConnectionPoint stays null, so the next add runs Init
             // again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pConnectionPoint);
@@ -148,9 +132,8 @@ namespace MSExchangeLib
                             _IAudioNotesEvents_SinkHelper pSink = ((_IAudioNotesEvents_SinkHelper)(this.m_aEventSinkHelpers[dwEventSinkHelperIndex]));
                             // Delegate equality compares target and method, so a separately built
                             // delegate for the same method on the same object also matches.
-                            if ((((pSink.m_OnChangeDelegate != null) 
-                                        && pSink.m_OnChangeDelegate.Equals(value)) 
-                                        == true))
+                            if (((pSink.m_OnChangeDelegate != null) 
+                                        && pSink.m_OnChangeDelegate.Equals(value)))
                             {
                                 // Remove the EventSinkHelper from the list and stop listening for events
                                 this.m_aEventSinkHelpers.RemoveAt(dwEventSinkHelperIndex);
@@ -266,23 +249,7 @@ namespace MSExchangeLib
         {
             // Query for the connection point associated with the source interface
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid eventGuid = new System.Guid(new byte[] {
-                        111,
-                        105,
-                        20,
-                        182,
-                        195,
-                        50,
-                        235,
-                        72,
-                        175,
-                        175,
-                        225,
-                        6,
-                        37,
-                        202,
-                        28,
-                        244});
+            System.Guid eventGuid = typeof(_IButtonBarEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out pConnectionPoint);
             this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -323,9 +290,8 @@ namespace MSExchangeLib
                         for (int dwEventSinkHelperIndex = 0; (dwEventSinkHelperIndex < dwEventSinkHelperCount); dwEventSinkHelperIndex = (dwEventSinkHelperIndex + 1))
                         {
                             _IButtonBarEvents_SinkHelper pSink = ((_IButtonBarEvents_SinkHelper)(this.m_aEventSinkHelpers[dwEventSinkHelperIndex]));
-                            if ((((pSink.m_OnClickDelegate != null) 
-                                        && pSink.m_OnClickDelegate.Equals(value)) 
-                                        == true))
+                            if (((pSink.m_OnClickDelegate != null) 
+                                        && pSink.m_OnClickDelegate.Equals(value)))
                             {
                                 // Remove the EventSinkHelper from the list and stop listening for events
                                 this.m_aEventSinkHelpers.RemoveAt(dwEventSinkHelperIndex);
