@@ -362,7 +362,7 @@ namespace MSExchangeLib
     /// match the one on IAudioNotes.
     /// </summary>
     [ComImport()]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("391F49FE-ACAB-4430-AE6B-C1D6A8AE8B40")]
     [ComSourceInterfaces("MSExchangeLib._IAudioNotesEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -409,7 +409,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("26449CB6-4843-42AA-B6A2-9930889C99F5")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class AuthDlgClass : IAuthDlg, AuthDlg
     {
@@ -443,7 +443,7 @@ namespace MSExchangeLib
     /// null ends it.
     /// </summary>
     [ComImport()]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("MSExchangeLib._IButtonBarEvents\0\0")]
     [Guid("8627E73B-B5AA-4643-A3B0-570EDA17E3E7")]
@@ -473,7 +473,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("ECF44975-786E-462F-B02A-CBCCB1A2C4A2")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComConversionLoss()]
     public class FormRegionContextClass : IFormRegionContext, FormRegionContext
@@ -513,7 +513,7 @@ namespace MSExchangeLib
     /// </summary>
     [ComImport()]
     [Guid("00063059-0000-0000-C000-000000000046")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface FormRegionStartupPrivate
     {
         
@@ -576,7 +576,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("0D2E8C70-528A-4C40-91C5-B2EFF689E650")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IAudioNotes
     {
         
@@ -611,7 +611,7 @@ namespace MSExchangeLib
     /// </summary>
     [ComImport()]
     [Guid("1AAAD041-B805-41A9-B85E-80BF831ECA26")]
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAuthDlg
     {
@@ -626,7 +626,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("C3691D6C-A96D-48BE-8A62-192A3D34BAF0")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IButtonBar
     {
         
@@ -641,7 +641,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("A6823AD1-689E-4864-B426-95928140CE24")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComConversionLoss()]
     public interface IFormRegionContext
     {
@@ -673,7 +673,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("B920937B-422F-4BE9-B923-9000E4BEBEEC")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IOptionsPropPage
     {
         
@@ -710,7 +710,7 @@ namespace MSExchangeLib
     /// </summary>
     [ComImport()]
     [Guid("6EBD41F8-20FA-4520-9DD4-72B92B4E03C6")]
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPlayOnPhoneDlg
     {
@@ -748,7 +748,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("D50FED35-0A08-4B17-B3E0-A8DD0EDE375D")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class PlayOnPhoneDlgClass : IPlayOnPhoneDlg, PlayOnPhoneDlg
     {
@@ -768,7 +768,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("CFE642B0-FC08-4E87-9B28-723D13FDAEA7")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IAudioNotesEvents
     {
@@ -780,7 +780,7 @@ namespace MSExchangeLib
     
     [ComEventInterface(typeof(_IAudioNotesEvents), typeof(_IAudioNotesEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IAudioNotesEvents_Event
     {
         
@@ -792,7 +792,7 @@ namespace MSExchangeLib
     
     [ComImport()]
     [Guid("B614696F-32C3-48EB-AFAF-E10625CA1CF4")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IButtonBarEvents
     {
@@ -804,7 +804,7 @@ namespace MSExchangeLib
     
     [ComEventInterface(typeof(_IButtonBarEvents), typeof(_IButtonBarEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IButtonBarEvents_Event
     {
         
